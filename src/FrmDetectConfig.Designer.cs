@@ -31,12 +31,12 @@ namespace LCTServerProvider
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmDetectConfig));
             this.checkBox_autoDetectController = new System.Windows.Forms.CheckBox();
             this.label_detectInterval = new System.Windows.Forms.Label();
-            this.seperatePanel_PLC = new Nova.Control.Panel.SeperatePanel();
+            this.seperatePanel_detectInterval = new Nova.Control.Panel.SeperatePanel();
             this.seperatePanel_controller = new Nova.Control.Panel.SeperatePanel();
             this.crystalButton_ok = new Nova.Control.CrystalButton();
             this.crystalButton_cancel = new Nova.Control.CrystalButton();
             this.numericUpDown_ConnectInterval = new System.Windows.Forms.NumericUpDown();
-            this.label1 = new System.Windows.Forms.Label();
+            this.label_second = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_ConnectInterval)).BeginInit();
             this.SuspendLayout();
             // 
@@ -62,18 +62,18 @@ namespace LCTServerProvider
             this.label_detectInterval.TabIndex = 2;
             this.label_detectInterval.Text = "Detect interval:";
             // 
-            // seperatePanel_PLC
+            // seperatePanel_detectInterval
             // 
-            this.seperatePanel_PLC.BackColor = System.Drawing.Color.Transparent;
-            this.seperatePanel_PLC.ColorGradualType = Nova.Control.Panel.GradualColorPanel.GradualType.LeftRight;
-            this.seperatePanel_PLC.GradualStartColor = System.Drawing.Color.Blue;
-            this.seperatePanel_PLC.GradualStopColor = System.Drawing.Color.LightBlue;
-            this.seperatePanel_PLC.Location = new System.Drawing.Point(51, 98);
-            this.seperatePanel_PLC.Name = "seperatePanel_PLC";
-            this.seperatePanel_PLC.SeperateLineHeight = 2;
-            this.seperatePanel_PLC.Size = new System.Drawing.Size(234, 19);
-            this.seperatePanel_PLC.TabIndex = 4;
-            this.seperatePanel_PLC.Text = "Detect Interval Config";
+            this.seperatePanel_detectInterval.BackColor = System.Drawing.Color.Transparent;
+            this.seperatePanel_detectInterval.ColorGradualType = Nova.Control.Panel.GradualColorPanel.GradualType.LeftRight;
+            this.seperatePanel_detectInterval.GradualStartColor = System.Drawing.Color.Blue;
+            this.seperatePanel_detectInterval.GradualStopColor = System.Drawing.Color.LightBlue;
+            this.seperatePanel_detectInterval.Location = new System.Drawing.Point(51, 98);
+            this.seperatePanel_detectInterval.Name = "seperatePanel_detectInterval";
+            this.seperatePanel_detectInterval.SeperateLineHeight = 2;
+            this.seperatePanel_detectInterval.Size = new System.Drawing.Size(234, 19);
+            this.seperatePanel_detectInterval.TabIndex = 4;
+            this.seperatePanel_detectInterval.Text = "Detect Interval Config";
             // 
             // seperatePanel_controller
             // 
@@ -143,15 +143,15 @@ namespace LCTServerProvider
             this.numericUpDown_ConnectInterval.Size = new System.Drawing.Size(90, 21);
             this.numericUpDown_ConnectInterval.TabIndex = 7;
             // 
-            // label1
+            // label_second
             // 
-            this.label1.AutoSize = true;
-            this.label1.BackColor = System.Drawing.Color.Transparent;
-            this.label1.Location = new System.Drawing.Point(274, 145);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(11, 12);
-            this.label1.TabIndex = 8;
-            this.label1.Text = "S";
+            this.label_second.AutoSize = true;
+            this.label_second.BackColor = System.Drawing.Color.Transparent;
+            this.label_second.Location = new System.Drawing.Point(274, 145);
+            this.label_second.Name = "label_second";
+            this.label_second.Size = new System.Drawing.Size(11, 12);
+            this.label_second.TabIndex = 8;
+            this.label_second.Text = "S";
             // 
             // FrmDetectConfig
             // 
@@ -162,12 +162,12 @@ namespace LCTServerProvider
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.CancelButton = this.crystalButton_cancel;
             this.ClientSize = new System.Drawing.Size(328, 238);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.label_second);
             this.Controls.Add(this.numericUpDown_ConnectInterval);
             this.Controls.Add(this.crystalButton_cancel);
             this.Controls.Add(this.crystalButton_ok);
             this.Controls.Add(this.seperatePanel_controller);
-            this.Controls.Add(this.seperatePanel_PLC);
+            this.Controls.Add(this.seperatePanel_detectInterval);
             this.Controls.Add(this.label_detectInterval);
             this.Controls.Add(this.checkBox_autoDetectController);
             this.DoubleBuffered = true;
@@ -185,11 +185,11 @@ namespace LCTServerProvider
 
         private System.Windows.Forms.CheckBox checkBox_autoDetectController;
         private System.Windows.Forms.Label label_detectInterval;
-        private Nova.Control.Panel.SeperatePanel seperatePanel_PLC;
+        private Nova.Control.Panel.SeperatePanel seperatePanel_detectInterval;
         private Nova.Control.Panel.SeperatePanel seperatePanel_controller;
         private Nova.Control.CrystalButton crystalButton_ok;
         private Nova.Control.CrystalButton crystalButton_cancel;
         private System.Windows.Forms.NumericUpDown numericUpDown_ConnectInterval;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label_second;
     }
 }
