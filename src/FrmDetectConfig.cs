@@ -36,7 +36,7 @@ namespace LCTServerProvider
 
         private void crystalButton_ok_Click(object sender, EventArgs e)
         {
-            if (checkBox_autoDetectController.Checked && (int)numericUpDown_ConnectInterval.Value < 10)
+            if (checkBox_autoDetectController.Checked && numericUpDown_ConnectInterval.Value < 10)
             {
                 CustomMessageBox.ShowCustomMessageBox(this, "The detect inteval can not be set to Less than 10 seconds!");
                 return;
