@@ -8,8 +8,6 @@ namespace LCTServerProvider
 {
     public partial class FrmComPort : Form
     {
-        #region Windows 窗体设计器生成的代码
-
         /// <summary>
         /// 必需的设计器变量。
         /// </summary>
@@ -133,8 +131,6 @@ namespace LCTServerProvider
         private Nova.Control.Panel.SeperatePanel seperatePanel_controller;
         private Nova.Control.CrystalButton crystalButton_cancel;
         private Nova.Control.CrystalButton crystalButton_ok;
-
-        #endregion
 
     }
 }
