@@ -121,7 +121,7 @@ namespace LCTServerProvider
             this.Name = "FrmComPort";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Comm Config";
-            this.Load += new System.EventHandler(this.FormComPort_Load);
+            this.Load += new System.EventHandler(this.FrmComPort_Load);
             this.ResumeLayout(false);
         }
 

@@ -22,7 +22,7 @@ namespace LCTServerProvider
             _portName = portName;
         }
 
-        private void FormComPort_Load(object sender, EventArgs e)
+        private void FrmComPort_Load(object sender, EventArgs e)
         {
             comboBox_ComPort.Items.Clear();
             comboBox_ComPort.Items.Add(AUTO_PORTNAME);
